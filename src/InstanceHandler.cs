@@ -47,7 +47,7 @@ namespace PathologicalGames
       }
       else
         // Default Unity Instantiation
-        return GameObject.Instantiate(prefab, pos, rot) as GameObject;
+        return GameObject.Instantiate(prefab, pos, rot);
     }
     
 
